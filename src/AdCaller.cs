@@ -7,6 +7,7 @@ using UnityEngine.UI;
 
 public class AdCaller : MonoBehaviour { 
 	InterstitialAd interstitial;
+	BannerView bannerView;
 	public bool banner_InGame = false;
 	// Use this for initialization
 	void Start () {
@@ -16,7 +17,7 @@ public class AdCaller : MonoBehaviour {
 		HZVideoAd.fetch ("default");
 		// The banner is built only in scene index 1 and only while banner_InGame is false.
 		if(Application.loadedLevel == 1 && banner_InGame == false){
-			BannerView bannerView = new BannerView("YOUR_ADMOB_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
+			bannerView = new BannerView("YOUR_ADMOB_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Top);
 			AdRequest request = new AdRequest.Builder().Build();	            
 			bannerView.LoadAd(request);
 			bannerView.Show();
@@ -34,6 +35,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Pause") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
+				ShowInt ();
 			}
 			// The flag is cleared even when nothing is loaded, so each request shows at most once
 			// or is dropped.
@@ -43,6 +45,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("GameOverAd") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt("GameOverAd",0);
 		}
@@ -50,6 +53,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("ShowAd") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt("ShowAd",0);
 		}
@@ -58,8 +62,9 @@ public class AdCaller : MonoBehaviour {
 		if (HZVideoAd.isAvailable("default"))
 		{
 			HZVideoAd.show("default");
+		} else {
+			Chartboost.showInterstitial(CBLocation.HomeScreen);
 		}
-		Chartboost.showInterstitial(CBLocation.HomeScreen);
 	}
 	public void HeyzapInt(){
 		HZInterstitialAd.show("default");
@@ -81,5 +86,8 @@ public class AdCaller : MonoBehaviour {
 		} else if (HZVideoAd.isAvailable("default")) {
 			HZVideoAd.show ("default");
 		} 
+	}
+	void OnDestroy (){
+		bannerView?.Destroy();
 	}
 }

@@ -32,6 +32,7 @@ namespace GoogleMobileAds.Api {
 		public BannerView(string adUnitId, AdSize size, AdPosition position) { }
 		public void LoadAd(AdRequest request) { }
 		public void Show() { Console.WriteLine("AdMob banner"); }
+		public void Destroy() { }
 	}
 	public class InterstitialAd {
 		bool loaded;
