@@ -23,9 +23,9 @@ public class AdCaller : MonoBehaviour {
 			bannerView.Show();
 			banner_InGame = true;
 		}
-		ShowInt ();
+		LoadInt ();
 	}
-	void ShowInt(){
+	void LoadInt(){
 		interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
 		AdRequest request2 = new AdRequest.Builder().Build();
 		this.interstitial.LoadAd(request2);
@@ -35,7 +35,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Pause") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
-				ShowInt ();
+				LoadInt ();
 			}
 			// The flag is cleared even when nothing is loaded, so each request shows at most once
 			// or is dropped.
@@ -45,7 +45,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("GameOverAd") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
-				ShowInt ();
+				LoadInt ();
 			}
 			PlayerPrefs.SetInt("GameOverAd",0);
 		}
@@ -53,7 +53,7 @@ public class AdCaller : MonoBehaviour {
 		if(PlayerPrefs.GetInt("ShowAd") == 1){
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
-				ShowInt ();
+				LoadInt ();
 			}
 			PlayerPrefs.SetInt("ShowAd",0);
 		}
