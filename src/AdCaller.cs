@@ -27,8 +27,8 @@ public class AdCaller : MonoBehaviour {
 	}
 	void LoadInt(){
 		interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
-		AdRequest request2 = new AdRequest.Builder().Build();
-		this.interstitial.LoadAd(request2);
+		AdRequest request = new AdRequest.Builder().Build();
+		this.interstitial.LoadAd(request);
 	}
 	// Update is called once per frame
 	void Update () {
